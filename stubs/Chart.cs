@@ -79,7 +79,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control, ISupportInitialize
     {
-        static readonly Color[] Colors = { Color.SteelBlue, Color.DarkOrange, Color.SeaGreen, Color.Firebrick };
+        static readonly Brush[] Fills = { Brushes.SteelBlue, Brushes.DarkOrange, Brushes.SeaGreen, Brushes.Firebrick };
 
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
         public List<Legend> Legends { get; } = new List<Legend>();
@@ -117,10 +117,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             float x = 60;
             for (int i = 0; i < shown.Count; i++)
             {
-                using (Brush brush = new SolidBrush(Colors[i % Colors.Length]))
-                {
-                    g.FillRectangle(brush, x, top + 3, 10, 10);
-                }
+                g.FillRectangle(Fills[i % Fills.Length], x, top + 3, 10, 10);
                 g.DrawString(shown[i].Name, Font, Brushes.Black, x + 14, top);
                 x += g.MeasureString(shown[i].Name, Font).Width + 30;
             }
@@ -167,10 +164,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         continue;
                     }
                     float barHeight = (float)(Math.Max(point.YValue, 0) / max * height);
-                    using (Brush brush = new SolidBrush(Colors[i % Colors.Length]))
-                    {
-                        g.FillRectangle(brush, slotLeft + slot * 0.1f + i * bar, bottom - barHeight, bar, barHeight);
-                    }
+                    g.FillRectangle(Fills[i % Fills.Length], slotLeft + slot * 0.1f + i * bar, bottom - barHeight, bar, barHeight);
                 }
                 SizeF size = g.MeasureString(labels[l], Font);
                 g.DrawString(labels[l], Font, Brushes.Black, slotLeft + (slot - size.Width) / 2, bottom + 3);
