@@ -134,8 +134,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Font xFont = area.AxisX.TitleFont ?? Font;
             float left = 60, bottom = Height - 30 - (area.AxisX.Title == null ? 0 : g.MeasureString(area.AxisX.Title, xFont).Height);
             float height = bottom - top - 10, width = Width - left - 20;
-            List<string> labels = shown.SelectMany(s => s.Points).Select(p => p.AxisLabel).Distinct().ToList();
-            double max = shown.SelectMany(s => s.Points).Select(p => p.YValue).DefaultIfEmpty(0).Max();
+            List<DataPoint> points = shown.SelectMany(s => s.Points).ToList();
+            List<string> labels = points.Select(p => p.AxisLabel).Distinct().ToList();
+            double max = points.Select(p => p.YValue).DefaultIfEmpty(0).Max();
             if (max <= 0)
             {
                 max = 1;
@@ -151,8 +152,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             g.DrawLine(Pens.Black, left, top, left, bottom);
             g.DrawLine(Pens.Black, left, bottom, left + width, bottom);
 
-            float slot = labels.Count == 0 ? width : width / labels.Count;
-            float bar = shown.Count == 0 ? 0 : slot * 0.8f / shown.Count;
+            float slot = width / labels.Count, bar = slot * 0.8f / shown.Count; // unused when there are no points
             for (int l = 0; l < labels.Count; l++)
             {
                 float slotLeft = left + l * slot;
