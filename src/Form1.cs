@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
@@ -332,21 +333,21 @@ namespace ITGS_Internal_Assessment
                         State state = stateSearch.ElementAt(0);
 
                         intCheck = 0;
-                        bool intParse = double.TryParse(sales.ElementAt(posState), out intCheck);
+                        bool intParse = double.TryParse(sales.ElementAtOrDefault(posState), out intCheck);
                         if (intParse)
                         {
                             state.sales = state.sales + double.Parse(sales.ElementAt(posState)); //adds the sales data for the states in all files
                         }
 
                         intCheck = 0;
-                        intParse = double.TryParse(payroll.ElementAt(posState), out intCheck);
+                        intParse = double.TryParse(payroll.ElementAtOrDefault(posState), out intCheck);
                         if (intParse)
                         {
                             state.payroll = state.payroll + double.Parse(payroll.ElementAt(posState)); //adds the payroll data for the states in all files
                         }
 
                         intCheck = 0;
-                        intParse = double.TryParse(property.ElementAt(posState), out intCheck);
+                        intParse = double.TryParse(property.ElementAtOrDefault(posState), out intCheck);
                         if (intParse)
                         {
                             state.property = state.property + double.Parse(property.ElementAt(posState)); //adds the property data for the states in all files
@@ -382,11 +383,11 @@ namespace ITGS_Internal_Assessment
                 int count = 0;
                 foreach (State state in stateList)
                 {
-                    // The state's share of total sales. Remove(5) keeps the first five characters
-                    // of the percent text. For example, 0.1234 formats as "12.34 %" and is trimmed
-                    // to "12.34".
+                    // The state's share of total sales. The percent sign and the space beside it are
+                    // dropped from the percent text. For example, 0.1234 formats as "12.34 %" and is
+                    // trimmed to "12.34".
                     state.oneFactor = (state.sales / totalSales).ToString("P"); //calculates one factor apportionment 
-                    state.oneFactor = state.oneFactor.Remove(5);
+                    state.oneFactor = state.oneFactor.Replace(NumberFormatInfo.CurrentInfo.PercentSymbol, "").Trim();
                     if (barRb.Checked)
                     {
                         chartApportionment.Series["1-Factor Apportionment"].Points.AddXY(state.abbreviation, state.oneFactor); //creates a bar for the one factor for each state 
@@ -410,7 +411,7 @@ namespace ITGS_Internal_Assessment
                     // and property 0.3 the result is (0.5 + 0.2 + 0.3) / 3 = 0.3333, shown as
                     // "33.33".
                     state.threeFactor = ((state.sales / totalSales + state.payroll / totalPayroll + state.property / totalProperty) / 3).ToString("P"); //calculates three factor apportionment
-                    state.threeFactor = state.threeFactor.Remove(5);
+                    state.threeFactor = state.threeFactor.Replace(NumberFormatInfo.CurrentInfo.PercentSymbol, "").Trim();
                     if (barRb.Checked)
                     {
                         chartApportionment.Series["3-Factor Apportionment"].Points.AddXY(state.abbreviation, state.threeFactor); //creates a bar for the three factor for each state 
@@ -433,7 +434,7 @@ namespace ITGS_Internal_Assessment
                     // Sales count twice, so the divisor is 4. With the same shares, (2 × 0.5 + 0.2
                     // + 0.3) / 4 = 0.375, shown as "37.50".
                     state.fourFactor = ((2 * (state.sales / totalSales) + (state.payroll / totalPayroll) + (state.property / totalProperty)) / 4).ToString("P");//calculates four factor apportionment
-                    state.fourFactor = state.fourFactor.Remove(5);
+                    state.fourFactor = state.fourFactor.Replace(NumberFormatInfo.CurrentInfo.PercentSymbol, "").Trim();
                     if (barRb.Checked)
                     {
                         chartApportionment.Series["4-Factor Apportionment"].Points.AddXY(state.abbreviation, state.fourFactor);

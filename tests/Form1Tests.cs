@@ -160,6 +160,26 @@ namespace ApportionmentCalculator.Tests
                 grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => (string)c.Value));
         }
 
+        /// <summary>
+        /// a.csv has no Payroll row, which adds nothing. AL 5/0/10 of 100/20/40 gives 1-factor 0.05
+        /// and 3-factor (0.05 + 0 + 0.25) / 3 = 0.1; AK 95/20/30 gives 0.95 and 0.9.
+        /// </summary>
+        [Fact]
+        public void EnterWithAMissingRowAndAShareUnderTenPercentShowsPlainPercentages()
+        {
+            AddFile("a.csv", ",AL,Total\nSales,5,5\nProperty,10,10\n");
+            AddFile("b.csv", ",AK,Total\nSales,95,95\nPayroll,20,20\nProperty,30,30\n");
+            Click("buttonConfirmData");
+            Get<CheckBox>("box1Factor").Checked = Get<CheckBox>("box3Factor").Checked = true;
+            Click("nextButton");
+            Get<RadioButton>("spreadRb").Checked = true;
+            Click("nextButton");
+            Click("enterButton");
+
+            Assert.Equal(new[] { "5.00", "95.00", "10.00", "90.00" }, Get<DataGridView>("spreadApportionment").Rows
+                .Cast<DataGridViewRow>().Take(2).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => (string)c.Value));
+        }
+
         [Fact]
         public void EnterWithBarGraphDrawsOneSeriesPerTickedFactor()
         {
