@@ -63,6 +63,12 @@ namespace ApportionmentCalculator.Tests
         {
             AddFile("a.csv", ",AL,AK,Total\nSales,10,30,40\nPayroll,5,15,20\nProperty,20,20,40\n");
             AddFile("b.csv", ",AK,AZ,Total\nSales,20,40,60\nPayroll,5,5,10\nProperty,10,10,20\n");
+            Enter(output, factors);
+        }
+
+        /// <summary>Confirms the pool, ticks the factors, chooses the output and clicks Enter.</summary>
+        void Enter(string output, params string[] factors)
+        {
             Click("buttonConfirmData");
             foreach (string factor in factors)
             {
@@ -169,12 +175,7 @@ namespace ApportionmentCalculator.Tests
         {
             AddFile("a.csv", ",AL,Total\nSales,5,5\nProperty,10,10\n");
             AddFile("b.csv", ",AK,Total\nSales,95,95\nPayroll,20,20\nProperty,30,30\n");
-            Click("buttonConfirmData");
-            Get<CheckBox>("box1Factor").Checked = Get<CheckBox>("box3Factor").Checked = true;
-            Click("nextButton");
-            Get<RadioButton>("spreadRb").Checked = true;
-            Click("nextButton");
-            Click("enterButton");
+            Enter("spreadRb", "box1Factor", "box3Factor");
 
             Assert.Equal(new[] { "5.00", "95.00", "10.00", "90.00" }, Get<DataGridView>("spreadApportionment").Rows
                 .Cast<DataGridViewRow>().Take(2).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => (string)c.Value));
