@@ -22,13 +22,11 @@ namespace ITGS_Internal_Assessment
         private void filebutton_Click(object sender, EventArgs e)
         {
             //open file dialog
-            string fileName;
             OpenFileDialog FD = new OpenFileDialog();
             FD.Filter = @"CSV files (*.csv)|*.csv|All files (*.*)|*.*";
             if (FD.ShowDialog() == DialogResult.OK)
             {
-                fileName = FD.FileName;
-                filePathLabel.Text = fileName;
+                filePathLabel.Text = FD.FileName;
                 buttonAddData.Enabled = true; //enables the add to data button
             }
         }
@@ -70,8 +68,7 @@ namespace ITGS_Internal_Assessment
 
                 for (int f = 0; f < fileCount; f++)
                 {
-                    string[] item = { listData.Nodes[f].Text };
-                    item.CopyTo(files, f); //adds all files in data pool to the files array
+                    files[f] = listData.Nodes[f].Text; //adds all files in data pool to the files array
                 }
 
                 filebutton.Enabled = false; //prevents user from adding more files when data pool is confirmed
@@ -217,7 +214,6 @@ namespace ITGS_Internal_Assessment
                         var list = new List<string>(linenone); //finds line with sales in the csv file
                         list.Remove("Sales");
                         sales = list.ToArray(); //removes the sales identifier 
-                        intCheck = 0;
                         // Cells that do not parse as numbers are skipped, so they add nothing to
                         // the total and cause no exception.
                         bool intParse = double.TryParse(linenone.ElementAt(posTotal), out intCheck); //checks whether the sales   can be parsed into a double 
@@ -231,7 +227,6 @@ namespace ITGS_Internal_Assessment
                         var list = new List<string>(linenone);
                         list.Remove("Payroll");
                         payroll = list.ToArray();
-                        intCheck = 0;
                         bool intParse = double.TryParse(linenone.ElementAt(posTotal), out intCheck);
                         if (intParse)
                         {
@@ -243,7 +238,6 @@ namespace ITGS_Internal_Assessment
                         var list = new List<string>(linenone);
                         list.Remove("Property");
                         property = list.ToArray();
-                        intCheck = 0;
                         bool intParse = double.TryParse(linenone.ElementAt(posTotal), out intCheck);
                         if (intParse)
                         {
@@ -332,21 +326,18 @@ namespace ITGS_Internal_Assessment
                         List<State> stateSearch = stateList.FindAll(x => x.abbreviation == allHeadings.ElementAt(j));
                         State state = stateSearch.ElementAt(0);
 
-                        intCheck = 0;
                         bool intParse = double.TryParse(sales.ElementAtOrDefault(posState), out intCheck);
                         if (intParse)
                         {
                             state.sales = state.sales + double.Parse(sales.ElementAt(posState)); //adds the sales data for the states in all files
                         }
 
-                        intCheck = 0;
                         intParse = double.TryParse(payroll.ElementAtOrDefault(posState), out intCheck);
                         if (intParse)
                         {
                             state.payroll = state.payroll + double.Parse(payroll.ElementAt(posState)); //adds the payroll data for the states in all files
                         }
 
-                        intCheck = 0;
                         intParse = double.TryParse(property.ElementAtOrDefault(posState), out intCheck);
                         if (intParse)
                         {
@@ -395,8 +386,7 @@ namespace ITGS_Internal_Assessment
 
                     if (spreadRb.Checked)
                     {
-                        string[] item = { state.oneFactor };
-                        item.CopyTo(sprlbl1Array, count); //adds the one factor for each state to the array, to then be outputted into the spreadsheet 
+                        sprlbl1Array[count] = state.oneFactor; //adds the one factor for each state to the array, to then be outputted into the spreadsheet 
                     }
                     count++;
                 }
@@ -419,8 +409,7 @@ namespace ITGS_Internal_Assessment
            
                     if (spreadRb.Checked)
                     {
-                        string[] item = { state.threeFactor };
-                        item.CopyTo(sprlbl3Array, count); //adds the three factor for each state to the array, to then be outputted into the spreadsheet 
+                        sprlbl3Array[count] = state.threeFactor; //adds the three factor for each state to the array, to then be outputted into the spreadsheet 
                     }
                     count++;
                 }
@@ -442,8 +431,7 @@ namespace ITGS_Internal_Assessment
 
                     if (spreadRb.Checked)
                     {
-                        string[] item = { state.fourFactor };
-                        item.CopyTo(sprlbl4Array, count); //adds the four factor for each state to the array, to then be outputted into the spreadsheet 
+                        sprlbl4Array[count] = state.fourFactor; //adds the four factor for each state to the array, to then be outputted into the spreadsheet 
                     }
 
                     count++;
