@@ -168,7 +168,7 @@ namespace ITGS_Internal_Assessment
 
             int fileHeading = 0;
 
-            double intCheck; //hold the result of the checker for the existance of a data type
+            double number; //hold the result of the checker for the existance of a data type
 
             List<State> stateList = new List<State>(); //List to hold class States
 
@@ -216,8 +216,8 @@ namespace ITGS_Internal_Assessment
                         sales = list.ToArray(); //removes the sales identifier 
                         // Cells that do not parse as numbers are skipped, so they add nothing to
                         // the total and cause no exception.
-                        bool intParse = double.TryParse(linenone.ElementAt(posTotal), out intCheck); //checks whether the sales   can be parsed into a double 
-                        if (intParse)
+                        bool isNumber = double.TryParse(linenone.ElementAt(posTotal), out number); //checks whether the sales   can be parsed into a double 
+                        if (isNumber)
                         {
                             totalSales = totalSales + double.Parse(linenone.ElementAt(posTotal)); //adds the total sales from each file to the total sales variable
                         }
@@ -227,8 +227,8 @@ namespace ITGS_Internal_Assessment
                         var list = new List<string>(linenone);
                         list.Remove("Payroll");
                         payroll = list.ToArray();
-                        bool intParse = double.TryParse(linenone.ElementAt(posTotal), out intCheck);
-                        if (intParse)
+                        bool isNumber = double.TryParse(linenone.ElementAt(posTotal), out number);
+                        if (isNumber)
                         {
                             totalPayroll = totalPayroll + double.Parse(linenone.ElementAt(posTotal));//adds the total payroll from each file to the total payroll variable
                         }
@@ -238,8 +238,8 @@ namespace ITGS_Internal_Assessment
                         var list = new List<string>(linenone);
                         list.Remove("Property");
                         property = list.ToArray();
-                        bool intParse = double.TryParse(linenone.ElementAt(posTotal), out intCheck);
-                        if (intParse)
+                        bool isNumber = double.TryParse(linenone.ElementAt(posTotal), out number);
+                        if (isNumber)
                         {
                             totalProperty = totalProperty + double.Parse(linenone.ElementAt(posTotal)); //adds the total property from each file to the total property variable
                         }
@@ -326,20 +326,20 @@ namespace ITGS_Internal_Assessment
                         List<State> stateSearch = stateList.FindAll(x => x.abbreviation == allHeadings.ElementAt(j));
                         State state = stateSearch.ElementAt(0);
 
-                        bool intParse = double.TryParse(sales.ElementAtOrDefault(posState), out intCheck);
-                        if (intParse)
+                        bool isNumber = double.TryParse(sales.ElementAtOrDefault(posState), out number);
+                        if (isNumber)
                         {
                             state.sales = state.sales + double.Parse(sales.ElementAt(posState)); //adds the sales data for the states in all files
                         }
 
-                        intParse = double.TryParse(payroll.ElementAtOrDefault(posState), out intCheck);
-                        if (intParse)
+                        isNumber = double.TryParse(payroll.ElementAtOrDefault(posState), out number);
+                        if (isNumber)
                         {
                             state.payroll = state.payroll + double.Parse(payroll.ElementAt(posState)); //adds the payroll data for the states in all files
                         }
 
-                        intParse = double.TryParse(property.ElementAtOrDefault(posState), out intCheck);
-                        if (intParse)
+                        isNumber = double.TryParse(property.ElementAtOrDefault(posState), out number);
+                        if (isNumber)
                         {
                             state.property = state.property + double.Parse(property.ElementAt(posState)); //adds the property data for the states in all files
                         }
