@@ -187,16 +187,16 @@ namespace ITGS_Internal_Assessment
 
                 foreach (var line in allLines)
                 {
-                    string[] linenone = line.Split(',');
+                    string[] cells = line.Split(',');
 
                     // The "Total" row must come before the Sales, Payroll and Property rows in a
                     // file, because it sets posTotal, which is the column those rows read their
                     // totals from. Until it is seen, posTotal stays 0.
-                    if (linenone.Contains("Total"))
+                    if (cells.Contains("Total"))
                     {
-                        posTotal = Array.IndexOf(linenone, "Total");
+                        posTotal = Array.IndexOf(cells, "Total");
 
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         // List.Remove drops only the first match. Removing "Total" and one empty
                         // label cell leaves just the state codes. With the header ",AL,AK,Total"
                         // the headings become AL, AK.
@@ -209,39 +209,39 @@ namespace ITGS_Internal_Assessment
                         allHeadings = allHeadings.Union(headings).ToArray();
                         fileHeading = allHeadings.Length;
                     }
-                    if (linenone.Contains("Sales"))
+                    if (cells.Contains("Sales"))
                     {
-                        var list = new List<string>(linenone); //finds line with sales in the csv file
+                        var list = new List<string>(cells); //finds line with sales in the csv file
                         list.Remove("Sales");
                         sales = list.ToArray(); //removes the sales identifier 
                         // Cells that do not parse as numbers are skipped, so they add nothing to
                         // the total and cause no exception.
-                        bool isNumber = double.TryParse(linenone.ElementAt(posTotal), out number); //checks whether the sales   can be parsed into a double 
+                        bool isNumber = double.TryParse(cells.ElementAt(posTotal), out number); //checks whether the sales   can be parsed into a double 
                         if (isNumber)
                         {
-                            totalSales = totalSales + double.Parse(linenone.ElementAt(posTotal)); //adds the total sales from each file to the total sales variable
+                            totalSales = totalSales + double.Parse(cells.ElementAt(posTotal)); //adds the total sales from each file to the total sales variable
                         }
                     }
-                    if (linenone.Contains("Payroll"))
+                    if (cells.Contains("Payroll"))
                     {
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         list.Remove("Payroll");
                         payroll = list.ToArray();
-                        bool isNumber = double.TryParse(linenone.ElementAt(posTotal), out number);
+                        bool isNumber = double.TryParse(cells.ElementAt(posTotal), out number);
                         if (isNumber)
                         {
-                            totalPayroll = totalPayroll + double.Parse(linenone.ElementAt(posTotal));//adds the total payroll from each file to the total payroll variable
+                            totalPayroll = totalPayroll + double.Parse(cells.ElementAt(posTotal));//adds the total payroll from each file to the total payroll variable
                         }
                     }
-                    if (linenone.Contains("Property"))
+                    if (cells.Contains("Property"))
                     {
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         list.Remove("Property");
                         property = list.ToArray();
-                        bool isNumber = double.TryParse(linenone.ElementAt(posTotal), out number);
+                        bool isNumber = double.TryParse(cells.ElementAt(posTotal), out number);
                         if (isNumber)
                         {
-                            totalProperty = totalProperty + double.Parse(linenone.ElementAt(posTotal)); //adds the total property from each file to the total property variable
+                            totalProperty = totalProperty + double.Parse(cells.ElementAt(posTotal)); //adds the total property from each file to the total property variable
                         }
                     }
 
@@ -276,35 +276,35 @@ namespace ITGS_Internal_Assessment
 
                 foreach (var line in allLines)
                 {
-                    string[] linenone = line.Split(',');
+                    string[] cells = line.Split(',');
 
-                    if (linenone.Contains("Total"))
+                    if (cells.Contains("Total"))
                     {
-                        posTotal = Array.IndexOf(linenone, "Total");
+                        posTotal = Array.IndexOf(cells, "Total");
 
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         list.Remove("Total");
                         list.Remove("");
                         headings = list.ToArray();
                     }
 
-                    if (linenone.Contains("Sales"))
+                    if (cells.Contains("Sales"))
                     {
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         list.Remove("Sales");
                         sales = list.ToArray();
                     }
 
-                    if (linenone.Contains("Payroll"))
+                    if (cells.Contains("Payroll"))
                     {
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         list.Remove("Payroll");
                         payroll = list.ToArray();
                     }
 
-                    if (linenone.Contains("Property"))
+                    if (cells.Contains("Property"))
                     {
-                        var list = new List<string>(linenone);
+                        var list = new List<string>(cells);
                         list.Remove("Property");
                         property = list.ToArray();
                     }
