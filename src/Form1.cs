@@ -166,7 +166,7 @@ namespace ITGS_Internal_Assessment
             double totalPayroll = 0;
             double totalProperty = 0; //variable to hold the total sales, property and payroll from all files
 
-            int fileHeading = 0;
+            int headingCount = 0;
 
             double number; //hold the result of the checker for the existance of a data type
 
@@ -207,7 +207,7 @@ namespace ITGS_Internal_Assessment
                         // in several files therefore gets one entry, in the order it first
                         // appeared.
                         allHeadings = allHeadings.Union(headings).ToArray();
-                        fileHeading = allHeadings.Length;
+                        headingCount = allHeadings.Length;
                     }
                     if (cells.Contains("Sales"))
                     {
@@ -251,7 +251,7 @@ namespace ITGS_Internal_Assessment
 
             // stateList follows the order of allHeadings. The later count-indexed arrays and the
             // grid columns rely on this same order.
-            for (int i = 0; i < fileHeading; i++)
+            for (int i = 0; i < headingCount; i++)
             {
                 State state1 = new State();
                 state1.abbreviation = allHeadings.ElementAt(i); //creates an item in the list for each new state
@@ -315,7 +315,7 @@ namespace ITGS_Internal_Assessment
                 // Headings, sales, payroll and property line up by index because each row loses
                 // only its one label cell. For ",AL,AK,Total" and "Sales,10,20,30", AL is at index
                 // 0 and reads 10. States missing from this file are left unchanged.
-                for (int j = 0; j < fileHeading; j++)
+                for (int j = 0; j < headingCount; j++)
                 {
                     if (headings.Contains(allHeadings.ElementAt(j)))
                     {
@@ -349,9 +349,9 @@ namespace ITGS_Internal_Assessment
 
             // These arrays have one slot per state. Slots for a factor that is not ticked stay
             // null, so that row shows empty cells while keeping its place.
-            string[] sprlbl1Array = new string[fileHeading];
-            string[] sprlbl3Array = new string[fileHeading]; //array to hold the 1, 3 and 4-factor data when outputted into the spreadsheet - makes it easier to output into the spreadsheet
-            string[] sprlbl4Array = new string[fileHeading];
+            string[] sprlbl1Array = new string[headingCount];
+            string[] sprlbl3Array = new string[headingCount]; //array to hold the 1, 3 and 4-factor data when outputted into the spreadsheet - makes it easier to output into the spreadsheet
+            string[] sprlbl4Array = new string[headingCount];
 
             if (spreadRb.Checked)
             {
